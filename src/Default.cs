@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SqlHelperLjr;
 using UFIDA.U8.CALLATEC.Common;
 using Aspose.Cells;
-using WELRERO.Common;
 using UFIDA.U8.CALLATEC.Quote.webImage;
 using UFSoft.U8.Framework.Login.UI;
 using System.Data.SqlClient;
@@ -62,10 +61,10 @@ namespace UFIDA.U8.CALLATEC.Quote
 
             //添加后定位
             bind();
-            // The highest QuoteToCusID is taken as the newly added quote and its Version is passed
-            // to cursor(), which matches it against the QuoteToCusID column. If the dialog was
-            // cancelled the latest existing row is picked.
-            string sql = "select top 1 Version from AM_D_QuoteToCus order by QuoteToCusID desc";
+            // The highest QuoteToCusID is taken as the newly added quote and passed to cursor(),
+            // which matches it against the QuoteToCusID column. If the dialog was cancelled the
+            // latest existing row is picked.
+            string sql = "select top 1 QuoteToCusID from AM_D_QuoteToCus order by QuoteToCusID desc";
             // bind() runs before this lookup so the new row is already in the grid when cursor()
             // searches for it.
             string bidVersion = sqlHelperLjr.getValueByFiled(sql, DbConntion);
