@@ -278,7 +278,7 @@ namespace UFIDA.U8.CALLATEC.Quote
             for (int i = 0; i < dgvDetail.Rows.Count; i++)
             {
                 dgvDetail.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(187, 213, 238);
-                dgvDetail.Rows[i].Cells["Column1"].Value = 1;
+                dgvDetail.Rows[i].Cells["Column1"].Value = true;
             }           
         }
 
@@ -287,7 +287,7 @@ namespace UFIDA.U8.CALLATEC.Quote
             for (int i = 0; i < dgvDetail.Rows.Count; i++)
             {
                 dgvDetail.Rows[i].DefaultCellStyle.BackColor = Color.White;
-                dgvDetail.Rows[i].Cells["Column1"].Value = 0;
+                dgvDetail.Rows[i].Cells["Column1"].Value = false;
             }  
         }
 
@@ -508,19 +508,19 @@ namespace UFIDA.U8.CALLATEC.Quote
                             // click flips the value and the row colour together.
                             if (dgvDetail.Rows[e.RowIndex].Cells[e.ColumnIndex].FormattedValue.ToString() == "False")
                             {
-                                dgvDetail.CurrentCell.Value = 1;
+                                dgvDetail.CurrentCell.Value = true;
                                 dgvDetail.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.FromArgb(187, 213, 238);
                             }
                             else
                             {
-                                dgvDetail.CurrentCell.Value = 0;
+                                dgvDetail.CurrentCell.Value = false;
                                 dgvDetail.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
                             }
                         }
                     }
                     else
                     {
-                        dgvDetail.CurrentCell.Value = 0;
+                        dgvDetail.CurrentCell.Value = false;
                         dgvDetail.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.White;
                     }
                 }

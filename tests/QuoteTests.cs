@@ -79,7 +79,7 @@ public class QuoteTests
         return Grid(f).Rows.Count;
     }
 
-    /// <summary>Runs the action; each modal window that opens meanwhile is handed to the next step.</summary>
+    /// <summary>Runs the action; each modal window that opens meanwhile is handed to the next step, outside the timer's tick.</summary>
     static void Drive(Action action, params Action<Form>[] steps)
     {
         int next = 0;
@@ -92,7 +92,8 @@ public class QuoteTests
                 if (top == null || top == last || next == steps.Length)
                     return;
                 last = top;
-                steps[next++](top);
+                Action<Form> step = steps[next++];
+                top.BeginInvoke((Action)(() => step(top)));
             };
             timer.Start();
             action();
@@ -128,5 +129,144 @@ public class QuoteTests
         Assert.False(f.IsDisposed);
         Drive(() => Tool(f, "toolStripButton5"), Box("确定退出？", "Yes"));
         Assert.True(f.IsDisposed);
+    }
+
+    [Fact]
+    public void QueryNarrowsByCustomerInventoryAndDates()
+    {
+        Default f = Open();
+        int a = Bom("连衣裙 A-1", null), b = Bom("衬衫 B-2", null);
+        Quote(a, "甲公司", 10, new DateTime(2026, 12, 1, 9, 0, 0));
+        Quote(b, "甲公司", 20, new DateTime(2026, 12, 5, 23, 0, 0));
+        Quote(a, "乙公司", 30, new DateTime(2026, 12, 6, 0, 0, 0));
+        Assert.Equal(3, Query(f, "", "", "", ""));
+        Assert.Equal(2, Query(f, "甲公司", "", "", ""));
+        Assert.Equal(2, Query(f, "", "A-1", "", ""));
+        Assert.Equal(2, Query(f, "", "", "2026-12-05", ""));
+        Assert.Equal(2, Query(f, "", "", "", "2026-12-05"));
+        Assert.Equal(1, Query(f, "乙公司", "A-1", "2026-12-06", "2026-12-06"));
+        f.Close();
+    }
+
+    [Fact]
+    public void AddSavesAndLocatesTheQuoteButRefusesAPriceThatIsNoNumber()
+    {
+        Default f = Open();
+        Quote(Bom("连衣裙 A-1", null), "甲公司", 10, DateTime.Now);
+        Bom("衬衫 B-2", null);
+        Query(f, "", "", "", "");
+        Drive(() => Tool(f, "tsbAdd"), d =>
+        {
+            ComboBox bom = Field<ComboBox>(d, "cmbBom");
+            bom.SelectedIndex = bom.FindStringExact("衬衫 B-2");
+            Field<TextBox>(d, "txtCusCode").Text = "C9";
+            Field<TextBox>(d, "txtCusName").Text = "丙公司";
+            Field<TextBox>(d, "txtPrice").Text = "12.5";
+            Field<Button>(d, "btnSave").PerformClick();
+        });
+        string id = Value("select QuoteToCusID from AM_D_QuoteToCus where CusName='丙公司' and CusCode='C9' and Price=12.5 and Audit='未审核'");
+        DataGridViewRow row = Row(f, id);
+        Assert.Equal("衬衫 B-2", row.Cells["Column4"].Value);
+        Assert.Equal(new[] { id }, Checked(f));
+        Assert.Equal(Located, row.DefaultCellStyle.BackColor);
+
+        Drive(() => Tool(f, "tsbAdd"), d =>
+        {
+            Field<TextBox>(d, "txtPrice").Text = "十二";
+            Field<Button>(d, "btnSave").PerformClick();
+        }, Box("报价必须是数字！"), d => Field<Button>(d, "btnCancel").PerformClick());
+        Assert.Equal("2", Value("select count(*) from AM_D_QuoteToCus"));
+        f.Close();
+    }
+
+    [Fact]
+    public void EditSavesThePriceAndRefusesAnAuditedQuoteOrNotOneChecked()
+    {
+        Default f = Open();
+        int a = Bom("连衣裙 A-1", null);
+        string q1 = Quote(a, "甲公司", 10, DateTime.Now), q2 = Quote(a, "乙公司", 20, DateTime.Now, "已审核"), q3 = Quote(a, "丙公司", 30, DateTime.Now);
+        Query(f, "", "", "", "");
+        Drive(() => Tool(f, "tsb"), Box("请选择一条报价信息进行修改！"));
+        f.cursor(q1);
+        Drive(() => Tool(f, "tsb"), d =>
+        {
+            Assert.Equal("甲公司", Field<TextBox>(d, "txtCusName").Text);
+            Field<TextBox>(d, "txtPrice").Text = "15";
+            Field<Button>(d, "btnSave").PerformClick();
+        });
+        Assert.Equal(15m, Row(f, q1).Cells["Column8"].Value);
+        Assert.Equal("15.00", Value("select Price from AM_D_QuoteToCus where QuoteToCusID=" + q1));
+        Field<Button>(f, "btnSelectNull").PerformClick();
+        f.cursor(q2);
+        Drive(() => Tool(f, "tsb"), Box("此报价信息已审核，请弃审后在修改！"));
+        Field<Button>(f, "btnSelectNull").PerformClick();
+        f.cursor(q1 + "," + q3);
+        Drive(() => Tool(f, "tsb"), Box("请选择一条报价信息进行修改！"));
+        f.Close();
+    }
+
+    [Fact]
+    public void DeleteRemovesTheCheckedQuotesOnlyOnYes()
+    {
+        Default f = Open();
+        int a = Bom("连衣裙 A-1", null);
+        string q1 = Quote(a, "甲公司", 10, DateTime.Now), q2 = Quote(a, "乙公司", 20, DateTime.Now), q3 = Quote(a, "丙公司", 30, DateTime.Now);
+        Query(f, "", "", "", "");
+        Drive(() => Tool(f, "toolStripButton2"), Box("确定删除？", "Yes"), Box("请选择一条记录删除！"));
+        f.cursor(q1 + "," + q2);
+        Drive(() => Tool(f, "toolStripButton2"), Box("确定删除？", "No"));
+        Assert.Equal("3", Value("select count(*) from AM_D_QuoteToCus"));
+        Drive(() => Tool(f, "toolStripButton2"), Box("确定删除？", "Yes"), Box("删除成功！"));
+        Assert.Equal(q3, Value("select QuoteToCusID from AM_D_QuoteToCus"));
+        Assert.Equal(q3, Grid(f).Rows.Cast<DataGridViewRow>().Single().Cells["QuoteToCusID"].Value.ToString());
+        f.Close();
+    }
+
+    [Fact]
+    public void AuditAndUnauditChangeTheCheckedQuotes()
+    {
+        Default f = Open();
+        int a = Bom("连衣裙 A-1", null);
+        string q1 = Quote(a, "甲公司", 10, DateTime.Now), q2 = Quote(a, "乙公司", 20, DateTime.Now), q3 = Quote(a, "丙公司", 30, DateTime.Now);
+        Query(f, "", "", "", "");
+        f.cursor(q1 + "," + q2);
+        Drive(() => Tool(f, "toolStripButton3"), Box("审核成功！"));
+        Assert.Equal(new[] { "已审核", "已审核", "未审核" }, new[] { q1, q2, q3 }.Select(q => Row(f, q).Cells["Column7"].Value).ToArray());
+        Assert.Equal("2", Value("select count(*) from AM_D_QuoteToCus where Audit='已审核'"));
+        Field<Button>(f, "btnSelectNull").PerformClick();
+        f.cursor(q2);
+        Drive(() => Tool(f, "toolStripButton4"), Box("弃审成功！"));
+        Assert.Equal(new[] { "已审核", "未审核", "未审核" }, new[] { q1, q2, q3 }.Select(q => Row(f, q).Cells["Column7"].Value).ToArray());
+        Assert.Equal(q1, Value("select QuoteToCusID from AM_D_QuoteToCus where Audit='已审核'"));
+        f.Close();
+    }
+
+    [Fact]
+    public void FirstCellClickTogglesTheCheckAndSelectAllAndNoneSetEveryRow()
+    {
+        Default f = Open();
+        int a = Bom("连衣裙 A-1", null);
+        string q1 = Quote(a, "甲公司", 10, DateTime.Now), q2 = Quote(a, "乙公司", 20, DateTime.Now);
+        Query(f, "", "", "", "");
+        DataGridView grid = Grid(f);
+        int i = Row(f, q1).Index;
+        Action click = () =>
+        {
+            grid.CurrentCell = grid.Rows[i].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, i) });
+        };
+        click();
+        Assert.Equal(new[] { q1 }, Checked(f));
+        Assert.Equal(Located, grid.Rows[i].DefaultCellStyle.BackColor);
+        click();
+        Assert.Empty(Checked(f));
+        Assert.Equal(Color.White, grid.Rows[i].DefaultCellStyle.BackColor);
+        Field<Button>(f, "btnSelectAll").PerformClick();
+        Assert.Equal(2, Checked(f).Length);
+        Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Located, r.DefaultCellStyle.BackColor));
+        Field<Button>(f, "btnSelectNull").PerformClick();
+        Assert.Empty(Checked(f));
+        Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Color.White, r.DefaultCellStyle.BackColor));
+        f.Close();
     }
 }
