@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
@@ -6,7 +7,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using SqlHelperLjr;
+using UFIDA.U8.CALLATEC.Common;
 using UFIDA.U8.CALLATEC.Quote;
 using UFIDA.U8.CALLATEC.Quote.webImage;
 using Xunit;
@@ -17,6 +20,16 @@ public class QuoteTests
 {
     static readonly string Db = new U8Login.clsLogin().DbConnection.Split(new[] { ';' }, 2)[1];
     static readonly Color Located = Color.FromArgb(187, 213, 238);
+
+    static QuoteTests()
+    {
+        // In the test host, System.Web (which the image service's client loads) swaps in a configuration
+        // system that no longer reads Tests.dll.config: load it once, then put the test host's back.
+        FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+        object client = system.GetValue(null);
+        new ImagesbService().Dispose();
+        system.SetValue(null, client);
+    }
 
     static T Field<T>(object o, string name)
     {
@@ -40,6 +53,16 @@ public class QuoteTests
         sqlHelperLjr.execNonQueryBySql("insert into AM_D_QuoteToCus(QuoteBomID,CusCode,CusName,Price,[Time],Audit) values(@b,'C',@c,@p,@t,@a)", Db,
             new SqlParameter("@b", bom), new SqlParameter("@c", cus), new SqlParameter("@p", price), new SqlParameter("@t", time), new SqlParameter("@a", audit));
         return Value("select max(QuoteToCusID) from AM_D_QuoteToCus");
+    }
+
+    /// <summary>Stores a one-colour picture on the image service.</summary>
+    static void Upload(string name, Color color)
+    {
+        Bitmap picture = new Bitmap(8, 8);
+        using (Graphics g = Graphics.FromImage(picture))
+            g.Clear(color);
+        ImagesbService service = new ImagesbService { Url = Config.ServiceUrl.TrimEnd('/') + ":8088/ImagesbService.asmx" };
+        Assert.Equal("1", service.UploadFile(Utility.BitmapToBytes(picture), name));
     }
 
     /// <summary>Empties the tables and opens the screen as the start does.</summary>
@@ -267,6 +290,83 @@ public class QuoteTests
         Field<Button>(f, "btnSelectNull").PerformClick();
         Assert.Empty(Checked(f));
         Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Color.White, r.DefaultCellStyle.BackColor));
+        f.Close();
+    }
+
+    [Fact]
+    public void ShowPictureLoadsTheCheckedQuotesPictureFromTheService()
+    {
+        Default f = Open();
+        Upload("test-red.png", Color.Red);
+        string withPicture = Quote(Bom("连衣裙 A-1", "test-red.png"), "甲公司", 10, DateTime.Now), without = Quote(Bom("衬衫 B-2", null), "乙公司", 20, DateTime.Now);
+        Query(f, "", "", "", "");
+        Button show = Field<Button>(f, "btnShowImage");
+        PictureBox box = Field<PictureBox>(f, "picBoxQuote");
+        Drive(show.PerformClick, Box("请选择一条报价信息进行查看图片！"));
+        f.cursor(withPicture);
+        show.PerformClick();
+        Assert.Equal(Color.Red.ToArgb(), ((Bitmap)box.Image).GetPixel(4, 4).ToArgb());
+        f.cursor(without);
+        Drive(show.PerformClick, Box("请选择一条报价信息进行查看图片！"));
+        Field<Button>(f, "btnSelectNull").PerformClick();
+        f.cursor(without);
+        Drive(show.PerformClick, Box("当前报价BOM不存在图片！"));
+        Assert.Null(box.Image);
+        Assert.NotNull(box.BackgroundImage);
+        f.Close();
+    }
+
+    [Fact]
+    public void EnlargeOpensTheShownPicture()
+    {
+        Default f = Open();
+        Upload("test-blue.png", Color.Blue);
+        string q = Quote(Bom("连衣裙 A-1", "test-blue.png"), "甲公司", 10, DateTime.Now);
+        Query(f, "", "", "", "");
+        f.cursor(q);
+        Field<Button>(f, "btnShowImage").PerformClick();
+        Field<Button>(f, "btnBigImage").PerformClick();
+        bigImage big = Application.OpenForms.OfType<bigImage>().Single();
+        Assert.Same(Field<PictureBox>(f, "picBoxQuote").Image, Field<PictureBox>(big, "picBig").Image);
+        big.Close();
+        f.Close();
+    }
+
+    [Fact]
+    public void ExportWritesTheCheckedQuotesWithOrWithoutPictures()
+    {
+        Default f = Open();
+        Upload("test-red.png", Color.Red);
+        DateTime time = new DateTime(2026, 12, 1, 9, 30, 0);
+        string q = Quote(Bom("连衣裙 A-1", "test-red.png"), "甲公司", 10.5m, time, "已审核");
+        Quote(Bom("衬衫 B-2", null), "乙公司", 20, DateTime.Now);
+        Query(f, "", "", "", "");
+        string folder = Path.Combine(Application.StartupPath, "EAI", "XML", "TempQuote");
+        Directory.CreateDirectory(folder);
+        Func<HSSFWorkbook> export = () =>
+        {
+            Array.ForEach(Directory.GetFiles(folder), File.Delete);
+            Drive(Field<Button>(f, "btnExport").PerformClick, Box(Checked(f).Length == 0 ? "请选择需要导出的数据！" : "导出成功！"));
+            string[] files = Directory.GetFiles(folder);
+            if (files.Length == 0)
+                return null;
+            using (FileStream fs = File.OpenRead(files.Single()))
+                return new HSSFWorkbook(fs);
+        };
+        Assert.Null(export());
+        f.cursor(q);
+        HSSFWorkbook book = export();
+        ISheet sheet = book.GetSheet("报价信息");
+        Assert.Equal(new[] { "图片", "报价时间", "客户名称", "货号", "成本", "原始销售价", "报价", "审核状态" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
+        Assert.Equal(new[] { time.ToString(), "甲公司", "连衣裙 A-1", "5.00", "9.00", "10.50", "已审核" }, Enumerable.Range(1, 7).Select(i => sheet.GetRow(1).GetCell(i).StringCellValue));
+        Assert.Null(sheet.GetRow(2));
+        Assert.Equal(NPOI.SS.UserModel.BorderStyle.Thin, sheet.GetRow(1).GetCell(7).CellStyle.BorderBottom);
+        HSSFClientAnchor anchor = (HSSFClientAnchor)((HSSFPatriarch)sheet.DrawingPatriarch).Children.Single().Anchor;
+        Assert.Equal(new[] { 1, 0, 2, 1 }, new[] { anchor.Row1, anchor.Col1, anchor.Row2, anchor.Col2 });
+        Field<CheckBox>(f, "cbImage").Checked = false;
+        book = export();
+        Assert.Empty(book.GetAllPictures());
+        Assert.Equal("甲公司", book.GetSheet("报价信息").GetRow(1).GetCell(2).StringCellValue);
         f.Close();
     }
 }
