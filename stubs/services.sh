@@ -4,11 +4,12 @@
 # (the tests', made anew), and the image service stand-in (127.0.0.1:8088).
 set -e
 cd "$(dirname "$0")"
-pg_ctlcluster 15 main start 2>/dev/null || true
+pg_ctlcluster 15 main start >/dev/null 2>&1 || true
 psql_() { su postgres -c "psql -qtAX -c \"$1\""; }
 psql_ "alter user postgres password 'postgres'" >/dev/null
 dotnet build -v q -nologo SqlServer >/dev/null
 sqlserver="dotnet SqlServer/bin/Debug/net10.0/SqlServer.dll"
+pkill -f "SqlServer.dll 1433" || true
 psql_ "drop database if exists quotetest" >/dev/null
 for db in quotetest ufdata_001; do
   if [ -z "$(psql_ "select 1 from pg_database where datname='$db'")" ]; then
@@ -18,7 +19,6 @@ for db in quotetest ufdata_001; do
     [ $db = quotetest ] || $sqlserver --load $db Sample.sql
   fi
 done
-pkill -f "SqlServer.dll 1433" || true
 nohup $sqlserver 1433 >/tmp/quote-sqlserver.log 2>&1 &
 pkill -f fastcgi-mono-server4 || true
 [ -f /tmp/quote-nginx.pid ] && kill "$(cat /tmp/quote-nginx.pid)" 2>/dev/null || true

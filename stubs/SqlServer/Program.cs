@@ -217,7 +217,6 @@ static class SqlServer
                 return;
             }
             var columns = reader.GetColumnSchema();
-            var types = columns.Select(c => c.DataType).ToArray();
             w.Write((byte)0x81); w.Write((ushort)columns.Count);
             foreach (var c in columns)
             {
@@ -239,7 +238,7 @@ static class SqlServer
                 rows++;
                 w.Write((byte)0xD1);
                 for (int i = 0; i < columns.Count; i++)
-                    WriteValue(w, reader.IsDBNull(i) ? null : reader.GetValue(i), types[i], (byte)(columns[i].NumericScale ?? 6));
+                    WriteValue(w, reader.IsDBNull(i) ? null : reader.GetValue(i), columns[i].DataType, (byte)(columns[i].NumericScale ?? 6));
             }
             Done(w, 0x10, 0xC1, rows);
         }
@@ -253,10 +252,12 @@ static class SqlServer
         }
     }
 
+    /// <summary>Types sent with a one-byte length; all others go as NVARCHAR.</summary>
+    static readonly Type[] Fixed = { typeof(int), typeof(long), typeof(short), typeof(decimal), typeof(DateTime), typeof(double), typeof(float), typeof(bool) };
+
     static void WriteValue(BinaryWriter w, object v, Type t, byte scale)
     {
-        bool isString = !(t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(double) || t == typeof(float) || t == typeof(bool));
-        if (v == null) { if (isString) w.Write((ushort)0xFFFF); else w.Write((byte)0); return; }
+        if (v == null) { if (Fixed.Contains(t)) w.Write((byte)0); else w.Write((ushort)0xFFFF); return; }
         switch (v)
         {
             case int i: w.Write((byte)4); w.Write(i); break;
