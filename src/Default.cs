@@ -63,12 +63,13 @@ namespace UFIDA.U8.CALLATEC.Quote
             bind();
             // The highest QuoteToCusID is taken as the newly added quote and passed to cursor(),
             // which matches it against the QuoteToCusID column. If the dialog was cancelled the
-            // latest existing row is picked.
+            // latest existing row is picked; with no quotes at all nothing is located.
             string sql = "select top 1 QuoteToCusID from AM_D_QuoteToCus order by QuoteToCusID desc";
             // bind() runs before this lookup so the new row is already in the grid when cursor()
             // searches for it.
             string bidVersion = sqlHelperLjr.getValueByFiled(sql, DbConntion);
-            cursor(bidVersion);
+            if (bidVersion != null)
+                cursor(bidVersion);
         }
 
         private void tsb_Click(object sender, EventArgs e)

@@ -175,6 +175,9 @@ public class QuoteTests
     public void AddSavesAndLocatesTheQuoteButRefusesAPriceThatIsNoNumber()
     {
         Default f = Open();
+        Query(f, "", "", "", "");
+        Drive(() => Tool(f, "tsbAdd"), d => Field<Button>(d, "btnCancel").PerformClick());
+        Assert.Equal(0, Grid(f).Rows.Count);
         Quote(Bom("连衣裙 A-1", null), "甲公司", 10, DateTime.Now);
         Bom("衬衫 B-2", null);
         Query(f, "", "", "", "");
