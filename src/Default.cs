@@ -320,6 +320,8 @@ namespace UFIDA.U8.CALLATEC.Quote
             }
             if (id != null)
                 id = id.Substring(0, id.Length - 1);
+            // The last quote's picture is dropped, so enlarge never shows it for this one.
+            defaultPic = null;
             string sql = "select imgName from AM_D_QuoteBom where QuoteBomID='" + id + "'";
             string imgName = sqlHelperLjr.getValueByFiled(sql, DbConntion);
             // Null and an empty name both reset the box to the built-in placeholder image.
