@@ -58,6 +58,7 @@ namespace UFIDA.U8.CALLATEC.Quote
         {
             Form f = new quoteAdd(mLogin);
             f.ShowDialog();
+            f.Dispose();
 
             //添加后定位
             bind();
@@ -104,6 +105,7 @@ namespace UFIDA.U8.CALLATEC.Quote
                 id = id.Substring(0, id.Length - 1);
             Form f = new edit(id, mLogin);
             f.ShowDialog();
+            f.Dispose();
             // SharedState.editQuote is checked after the dialog closes; the grid reloads and
             // reselects only when it is "1".
             if (SharedState.editQuote == "1")
