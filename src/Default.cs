@@ -68,9 +68,9 @@ namespace UFIDA.U8.CALLATEC.Quote
             string sql = "select top 1 QuoteToCusID from AM_D_QuoteToCus order by QuoteToCusID desc";
             // bind() runs before this lookup so the new row is already in the grid when cursor()
             // searches for it.
-            string bidVersion = sqlHelperLjr.getValueByFiled(sql, DbConntion);
-            if (bidVersion != null)
-                cursor(bidVersion);
+            string lastId = sqlHelperLjr.getValueByFiled(sql, DbConntion);
+            if (lastId != null)
+                cursor(lastId);
         }
 
         private void tsb_Click(object sender, EventArgs e)
