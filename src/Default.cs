@@ -417,7 +417,6 @@ namespace UFIDA.U8.CALLATEC.Quote
             ImagesbService imgService = new ImagesbService();
             imgService.Url = url + ":8088/ImagesbService.asmx";
 
-            System.IO.MemoryStream ms = new System.IO.MemoryStream();
             if (defaultPic == null)
             {
                 MessageBox.Show("请选择图片上传");
@@ -457,10 +456,9 @@ namespace UFIDA.U8.CALLATEC.Quote
             {
                 try
                 {
-                    Bitmap bitmap = Utility.BytesToBitmap(imgByte);
                     // The decoded picture is kept in defaultPic for the enlarge button and for
                     // showPic().
-                    defaultPic = bitmap;
+                    defaultPic = Utility.BytesToBitmap(imgByte);
 
                 }
                 catch (Exception ex)
@@ -556,8 +554,7 @@ namespace UFIDA.U8.CALLATEC.Quote
             byte[] imgByte = imgService.GetImage(filename);
             // The whole reply is wrapped in memory; an empty reply gives an empty stream for
             // Aspose to read.
-            System.IO.Stream stream = new System.IO.MemoryStream(imgByte);
-            return stream;
+            return new System.IO.MemoryStream(imgByte);
         }
 
         private void export()
